@@ -37,14 +37,14 @@ namespace OCSFTP
             doc.LoadXml(xmlFile);
 
             XmlNode root = doc.DocumentElement;
-            XmlNodeList itxml;
+            XmlNodeList nodes;
 
 
-            itxml = root.SelectNodes("/root/timer");
-            ConfigInfo._Timer = System.Convert.ToInt32(itxml[0].InnerText);
+            nodes = root.SelectNodes("/root/timer");
+            ConfigInfo._Timer = System.Convert.ToInt32(nodes[0].InnerText);
            
-            itxml = root.SelectNodes("/root/backupDeleteIntevar");
-            ConfigInfo._backupDeleteIntevar = System.Convert.ToInt32(itxml[0].InnerText);
+            nodes = root.SelectNodes("/root/backupDeleteIntevar");
+            ConfigInfo._backupDeleteIntevar = System.Convert.ToInt32(nodes[0].InnerText);
         }
     }
 }
