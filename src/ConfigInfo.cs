@@ -33,8 +33,7 @@ namespace OCSFTP
         public static void LoadSettings()
         {
             XmlDocument doc = new XmlDocument();
-            string xmlFile = System.IO.File.ReadAllText(System.Windows.Forms.Application.StartupPath + "\\setting.xml");
-            doc.LoadXml(xmlFile);
+            doc.LoadXml(System.IO.File.ReadAllText(System.Windows.Forms.Application.StartupPath + "\\setting.xml"));
 
             XmlNode root = doc.DocumentElement;
             XmlNodeList nodes;
